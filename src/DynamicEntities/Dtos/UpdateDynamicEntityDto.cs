@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace EvreVex.Galralin.DynamicEntity.DynamicEntities.Dtos
+{
+    /// <summary>
+    /// Adds nothing to DynamicEntityUpdateInput.
+    /// </summary>
+    public class UpdateDynamicEntityDto : DynamicEntityUpdateInput
+    {                
+    }
+}
