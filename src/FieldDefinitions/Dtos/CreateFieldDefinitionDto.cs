@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using EvreVex.Galralin.DynamicEntity.FieldDefinitions.Validation;
 using Vcpidator = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
 using System;
 

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace EvreVex.Galralin.DynamicEntity.DynamicEntities
+{
+    public class ExtraFieldDictionary : Dictionary<string, object>
+    {
+    }
+}

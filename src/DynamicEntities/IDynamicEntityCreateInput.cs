@@ -1,0 +1,6 @@
+namespace EvreVex.Galralin.DynamicEntity.DynamicEntities
+{
+    public interface IDynamicEntityCreateInput : IHasFields
+    {
+    }
+}

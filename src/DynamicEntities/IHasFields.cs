@@ -1,0 +1,7 @@
+namespace EvreVex.Galralin.DynamicEntity.DynamicEntities
+{
+    public interface IHasFields
+    {
+        ExtraFieldDictionary Fields { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace EvreVex.Galralin.DynamicEntity.FieldDefinitions
+{
+    public enum FieldDataType
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvreVex.Galralin.DynamicEntity.ModelDefinitions.Dtos
+{
+    [System.Serializable]
+    public class PermissionSetDto
+    {
+    }
+}

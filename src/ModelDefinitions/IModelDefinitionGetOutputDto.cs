@@ -1,0 +1,6 @@
+namespace EvreVex.Galralin.DynamicEntity.ModelDefinitions
+{
+    public interface IModelDefinitionGetOutputDto<TKey>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EvreVex.Galralin.DynamicEntity.ModelDefinitions
+{
+    public class ModelFieldDefinition
+    {
+    }
+}

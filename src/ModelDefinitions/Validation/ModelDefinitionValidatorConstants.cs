@@ -1,0 +1,6 @@
+namespace EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation
+{
+    public static class ModelDefinitionValidatorConstants
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EvreVex.Galralin.DynamicEntity.ValidationRules
+{
+    public enum RuleActionType
+    {
+    }
+}

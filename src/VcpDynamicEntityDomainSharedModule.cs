@@ -1,0 +1,8 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace EvreVex.Galralin.DynamicEntity
+{
+    public class VcpDynamicEntityDomainSharedModule : VcpModule
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's application service marker interface.
+namespace Ixtetor.Galralin.Application.Services
+{
+    public interface IApplicationService
+    {
+    }
+}
