@@ -1,7 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using EvreVex.Galralin.DynamicEntity.ModelDefinitions;
 using EvreVex.Galralin.DynamicEntity.ModelDefinitions.Dtos;
-using Vcpidator = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
+using ValidatorConstants = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
 
 namespace EvreVex.Galralin.DynamicEntity.DynamicEntities.Dtos
 {

@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using Vcpidator = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
+using ValidatorConstants = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
 
 namespace EvreVex.Galralin.DynamicEntity.FieldDefinitions.Dtos
 {

@@ -1,4 +1,4 @@
-using Vcpidator = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
+using ValidatorConstants = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
 using Ixtetor.Vcp.Application.Dtos;
 
 namespace EvreVex.Galralin.DynamicEntity.ListDefinitions.Dtos

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation;
 using System.ComponentModel.DataAnnotations;
-using Vcpidator = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
+using ValidatorConstants = EvreVex.Galralin.DynamicEntity.ModelDefinitions.Validation.ModelDefinitionValidatorConstants;
 using Ixtetor.Vcp.Application.Dtos;
 
 namespace EvreVex.Galralin.DynamicEntity.ModelDefinitions.Dtos
